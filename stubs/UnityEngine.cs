@@ -1,0 +1,21 @@
+// Stand-in for Unity's engine, which no registry serves: only what the scripts call.
+namespace UnityEngine
+{
+	public class MonoBehaviour
+	{
+		// Nothing to keep: no scenes are loaded here.
+		public static void DontDestroyOnLoad(object target) { }
+	}
+
+	public static class Debug
+	{
+		public static void Log(object message) => System.Console.WriteLine(message);
+	}
+
+	public class WaitForSeconds
+	{
+		public readonly float seconds;
+
+		public WaitForSeconds(float seconds) { this.seconds = seconds; }
+	}
+}
