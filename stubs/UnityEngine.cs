@@ -3,8 +3,10 @@ namespace UnityEngine
 {
 	public class MonoBehaviour
 	{
-		// Nothing to keep: no scenes are loaded here.
+		// Nothing to keep or remove: no scenes are loaded here.
 		public static void DontDestroyOnLoad(object target) { }
+		public static void Destroy(object target) { }
+		public object gameObject => this;
 	}
 
 	public static class Debug

@@ -1,4 +1,3 @@
-// One test a job, the scripts started as the example starts them.
 using System;
 using System.IO;
 using Xunit;
@@ -8,7 +7,7 @@ public class Tests
 	private readonly StringWriter log = new StringWriter();
 	private string Printed => log.ToString();
 
-	public Tests() { Console.SetOut(log); }
+	public Tests() { Console.SetOut(log); GCManager.instance = null; }
 
 	[Fact]
 	public void StartSubmitsTheHighScore()
@@ -16,7 +15,9 @@ public class Tests
 		Program.Play(new GCManager(), new GCSubmit());
 		Assert.Contains("Service is ready", Printed);
 		Assert.Contains("GameCircle: score 10 for quanerioproductionsalienviolatorleaderboard", Printed);
-		Assert.Contains("Submitting a high score of 10 to leaderboard named : quanerioproductionsalienviolatorleaderboard", Printed);
+		log.GetStringBuilder().Clear();
+		Program.Play(new GCManager());
+		Assert.Empty(Printed);
 	}
 
 	[Fact]

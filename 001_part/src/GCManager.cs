@@ -11,6 +11,11 @@ public class GCManager : MonoBehaviour
 
 	void Awake() 
 	{
+		if(instance != null)
+		{
+			Destroy(gameObject);
+			return;
+		}
 		instance = this;
 		// Keeps this object, and so instance, alive across scene loads.
 		DontDestroyOnLoad(this);
@@ -19,7 +24,8 @@ public class GCManager : MonoBehaviour
 	// Use this for initialization
 	void Start () 
 	{
-		InitializeGameCircle();
+		if(instance == this)
+			InitializeGameCircle();
 	}
 
 	private void InitializeGameCircle()
