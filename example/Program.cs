@@ -1,4 +1,4 @@
-// Does Unity's part: makes the scripts, sends Awake then Start, and runs the coroutine a Start returns.
+// Does Unity's part: sends Awake then Start and runs a returned coroutine.
 using System.Collections;
 using System.Reflection;
 using System.Threading;

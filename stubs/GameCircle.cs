@@ -1,4 +1,4 @@
-// Stand-in for the GameCircle plugin and service: Init makes it ready, and it logs what reaches it.
+// Stand-in for the GameCircle plugin and service: it logs what reaches it.
 using System;
 using UnityEngine;
 

@@ -3,7 +3,7 @@ namespace UnityEngine
 {
 	public class MonoBehaviour
 	{
-		// Nothing to keep or remove: no scenes are loaded here.
+		// No scenes here: nothing to keep or remove.
 		public static void DontDestroyOnLoad(object target) { }
 		public static void Destroy(object target) { }
 		public object gameObject => this;

@@ -15,6 +15,7 @@ public class Tests
 		Program.Play(new GCManager(), new GCSubmit());
 		Assert.Contains("Service is ready", Printed);
 		Assert.Contains("GameCircle: score 10 for quanerioproductionsalienviolatorleaderboard", Printed);
+		Assert.Contains("Submitting a high score of 10 to leaderboard named : quanerioproductionsalienviolatorleaderboard", Printed);
 		log.GetStringBuilder().Clear();
 		Program.Play(new GCManager());
 		Assert.Empty(Printed);
